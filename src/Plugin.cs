@@ -2,7 +2,6 @@ using BepInEx;
 using BepInEx.IL2CPP;
 using BepInEx.Logging;
 using HarmonyLib;
-using BepInEx.Configuration;
 
 namespace FamilySized
 {

@@ -29,11 +29,6 @@ namespace BepInEx.Logging
     }
 }
 
-namespace BepInEx.Configuration
-{
-    public class ConfigFile;
-}
-
 namespace HarmonyLib
 {
     public static class HarmonyXExtensions
