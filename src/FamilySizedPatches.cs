@@ -20,14 +20,14 @@ namespace FamilySized
 
             painkills.consumableAmount = 20f;
             // Vector2 holds the price range as x to y, here 20 to 60.
-            painkills.value = new UnityEngine.Vector2(20, 60);
+            painkills.value = new Vector2(20, 60);
     
 
             antiDep.consumableAmount = 10f;
-            antiDep.value = new UnityEngine.Vector2(50f, 150f);
+            antiDep.value = new Vector2(50f, 150f);
 
             sleeps.consumableAmount = 12f;
-            sleeps.value = new UnityEngine.Vector2(60, 180);
+            sleeps.value = new Vector2(60, 180);
    
         }
     }
